@@ -17,29 +17,22 @@ namespace PInvoke
 
 	public static partial class Kernel32
 	{
-		public partial class SafeObjectHandle : SafeHandle
-		{
-			/// <summary>
-			/// An explicit static constructor, even empty, drops beforefieldinit, so static
-			/// initialization runs exactly at first use of this partial class rather than at an
-			/// earlier runtime-chosen point.
-			/// </summary>
-			[MethodImpl(MethodImplOptions.NoInlining)]
-			static SafeObjectHandle()
-			{
-			}
-		}
+		/// <summary>
+		/// Closes an open object handle.
+		/// </summary>
+		[DllImport("kernel32.dll", SetLastError = true)]
+		private static extern BOOL CloseHandle(IntPtr hObject);
 
-		public partial class SafeFindFilesHandle : SafeHandle
-		{
-			/// <summary>
-			/// Same as above: the empty explicit static constructor fixes when this handle type's
-			/// static fields are initialized.
-			/// </summary>
-			[MethodImpl(MethodImplOptions.NoInlining)]
-			static SafeFindFilesHandle()
-			{
-			}
-		}
+		/// <summary>
+		/// Closes a file search handle.
+		/// </summary>
+		[DllImport("kernel32.dll", SetLastError = true)]
+		private static extern BOOL FindClose(IntPtr hFindFile);
+
+		/// <summary>
+		/// Frees a loaded library module.
+		/// </summary>
+		[DllImport("kernel32.dll", SetLastError = true)]
+		private static extern BOOL FreeLibrary(IntPtr hModule);
 	}
 }

@@ -1,3 +1,4 @@
+using System;
 using System.Runtime.InteropServices;
 
 namespace PInvoke;
@@ -17,5 +18,28 @@ public static partial class Kernel32
         static SafeFindFilesHandle()
         {
         }
+
+        /// <summary>
+        /// Initializes a new, owning instance with an invalid handle, for the interop marshaller.
+        /// </summary>
+        public SafeFindFilesHandle()
+            : base(new IntPtr(-1), true)
+        {
+        }
+
+        /// <summary>
+        /// Initializes a new instance that wraps <paramref name="preexistingHandle"/>.
+        /// </summary>
+        public SafeFindFilesHandle(IntPtr preexistingHandle, bool ownsHandle = true)
+            : base(new IntPtr(-1), ownsHandle)
+        {
+            this.SetHandle(preexistingHandle);
+        }
+
+        /// <inheritdoc />
+        public override bool IsInvalid => this.handle == new IntPtr(-1);
+
+        /// <inheritdoc />
+        protected override bool ReleaseHandle() => FindClose(this.handle) != 0;
     }
 }

@@ -1,3 +1,4 @@
+using System;
 using System.Runtime.InteropServices;
 
 namespace PInvoke;
@@ -17,5 +18,28 @@ public static partial class Kernel32
         static SafeLibraryHandle()
         {
         }
+
+        /// <summary>
+        /// Initializes a new, owning instance with an invalid handle, for the interop marshaller.
+        /// </summary>
+        public SafeLibraryHandle()
+            : base(IntPtr.Zero, true)
+        {
+        }
+
+        /// <summary>
+        /// Initializes a new instance that wraps <paramref name="preexistingHandle"/>.
+        /// </summary>
+        public SafeLibraryHandle(IntPtr preexistingHandle, bool ownsHandle = true)
+            : base(IntPtr.Zero, ownsHandle)
+        {
+            this.SetHandle(preexistingHandle);
+        }
+
+        /// <inheritdoc />
+        public override bool IsInvalid => this.handle == IntPtr.Zero;
+
+        /// <inheritdoc />
+        protected override bool ReleaseHandle() => FreeLibrary(this.handle) != 0;
     }
 }

@@ -4,6 +4,7 @@ using System.Runtime.InteropServices;
 
 namespace PInvoke
 {
+	using System;
 	using System.Runtime.CompilerServices;
 	using System.Runtime.InteropServices;
 
@@ -19,6 +20,29 @@ namespace PInvoke
 			static SafeHashHandle()
 			{
 			}
+
+			/// <summary>
+			/// Initializes a new, owning instance with an invalid handle, for the interop marshaller.
+			/// </summary>
+			public SafeHashHandle()
+				: base(IntPtr.Zero, true)
+			{
+			}
+
+			/// <summary>
+			/// Initializes a new instance that wraps <paramref name="preexistingHandle"/>.
+			/// </summary>
+			public SafeHashHandle(IntPtr preexistingHandle, bool ownsHandle = true)
+				: base(IntPtr.Zero, ownsHandle)
+			{
+				this.SetHandle(preexistingHandle);
+			}
+
+			/// <inheritdoc />
+			public override bool IsInvalid => this.handle == IntPtr.Zero;
+
+			/// <inheritdoc />
+			protected override bool ReleaseHandle() => BCryptDestroyHash(this.handle) >= 0;
 		}
 	}
 }
