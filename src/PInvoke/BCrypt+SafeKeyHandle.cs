@@ -17,9 +17,9 @@ namespace PInvoke
 			/// only when it is first touched.
 			/// </summary>
 			[MethodImpl(MethodImplOptions.NoInlining)]
-    		static SafeKeyHandle()
-    		{
-    		}
+			static SafeKeyHandle()
+			{
+			}
 
 			/// <summary>
 			/// Initializes a new, owning instance with an invalid handle, for the interop marshaller.
