@@ -6,10 +6,5 @@ namespace System.Runtime.CompilerServices
     [AttributeUsage(AttributeTargets.Method)]
     internal class ExtensionAttribute : Attribute
     {
-        public ExtensionAttribute()
-            : base()
-        {
-
-        }
     }
 }
